@@ -1,0 +1,256 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace App.Grpc.Protobuf.SuppliersPortal.v1.DTO {
+
+  /// <summary>Holder for reflection information</summary>
+  public static class SupplierinvoiceV1DtosReflection {
+
+    #region Descriptor
+    /// <summary>File descriptor for the supplier invoice DTOs</summary>
+    public static pbr::FileDescriptor Descriptor {
+      // Reading this property is what triggers the static constructor, so the first caller pays
+      // the cost of parsing and cross-linking the descriptor. Later reads return the same
+      // instance.
+      get { return descriptor; }
+    }
+    /// <summary>
+    /// Assigned only by the static constructor, so it is never null once Descriptor can be read
+    /// successfully. It is not marked readonly, but nothing shown writes it after initialization.
+    /// </summary>
+    private static pbr::FileDescriptor descriptor;
+
+    /// <summary>
+    /// The runtime runs this constructor once per process, before the first access to Descriptor,
+    /// and serializes concurrent first callers. No locking is needed around the field it sets.
+    /// </summary>
+    static SupplierinvoiceV1DtosReflection() {
+      // The base64 text decodes to a serialized file descriptor that describes every message and
+      // enum listed below. It has to stay in step with the classes in this namespace. Editing the
+      // text alone leaves it disagreeing with the property lists and type arrays.
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "CjRhcGkvc3VwcGxpZXJzcG9ydGFsL3YxL3N1cHBsaWVyaW52b2ljZS12MS1k",
+            "dG9zLnByb3RvEhphcGkuc3VwcGxpZXJzcG9ydGFsLnYxLmR0bxofZ29vZ2xl",
+            "L3Byb3RvYnVmL3RpbWVzdGFtcC5wcm90bxoeZ29vZ2xlL3Byb3RvYnVmL3dy",
+            "YXBwZXJzLnByb3RvGh9hcGkvY29tbW9uL3YxL2NvbW1vbi1kdG9zLnByb3Rv",
+            "IrwBChtTdXBwbGllckludm9pY2VMaW5lSW5wdXREdG8SGwoTZGlzY3JldGVf",
+            "cG9fbGluZV9pZBgBIAEoCRJBChthZHZhbmNlX3NoaXBfbm90aWNlX2xpbmVf",
+            "aWQYAiABKAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUSFAoMaW52",
+            "b2ljZWRfcXR5GAMgASgBEhIKCnVuaXRfcHJpY2UYBCABKAESEwoLdmF0X3Bl",
+            "cmNlbnQYBSABKAEijwYKGEFkZFN1cHBsaWVySW52b2ljZVJlcUR0bxITCgtz",
+            "dXBwbGllcl9pZBgBIAEoCRIWCg5kaXNjcmV0ZV9wb19pZBgCIAEoCRI8ChZh",
+            "ZHZhbmNlX3NoaXBfbm90aWNlX2lkGAMgASgLMhwuZ29vZ2xlLnByb3RvYnVm",
+            "LlN0cmluZ1ZhbHVlEhsKE3N1cHBsaWVyX2ludm9pY2Vfbm8YBCABKAkSMAoM",
+            "aW52b2ljZV9kYXRlGAUgASgLMhouZ29vZ2xlLnByb3RvYnVmLlRpbWVzdGFt",
+            "cBJGCgVsaW5lcxgGIAMoCzI3LmFwaS5zdXBwbGllcnNwb3J0YWwudjEuZHRv",
+            "LlN1cHBsaWVySW52b2ljZUxpbmVJbnB1dER0bxIOCgZzdWJtaXQYByABKAgS",
+            "FgoOaXNfY3JlZGl0X25vdGUYCCABKAgSOQoTb3JpZ2luYWxfaW52b2ljZV9p",
+            "ZBgJIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZRI3ChF6YXRj",
+            "YV94bWxfY29udGVudBgKIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdW",
+            "YWx1ZRI4ChJ6YXRjYV94bWxfZmlsZV91cmwYCyABKAsyHC5nb29nbGUucHJv",
+            "dG9idWYuU3RyaW5nVmFsdWUSOAoSemF0Y2FfcGRmX2ZpbGVfdXJsGAwgASgL",
+            "MhwuZ29vZ2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlEjwKFmV4cGVjdGVkX3Nl",
+            "bGxlcl92YXRfbm8YDSABKAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFs",
+            "dWUSOwoVZXhwZWN0ZWRfYnV5ZXJfdmF0X25vGA4gASgLMhwuZ29vZ2xlLnBy",
+            "b3RvYnVmLlN0cmluZ1ZhbHVlEjkKFWV4cGVjdGVkX3BheW1lbnRfZGF0ZRgP",
+            "IAEoCzIaLmdvb2dsZS5wcm90b2J1Zi5UaW1lc3RhbXASKwoFbm90ZXMYECAB",
+            "KAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUi0QUKG1VwZGF0ZVN1",
+            "cHBsaWVySW52b2ljZVJlcUR0bxIKCgJpZBgBIAEoCRITCgtzdXBwbGllcl9p",
+            "ZBgCIAEoCRI5ChNzdXBwbGllcl9pbnZvaWNlX25vGAMgASgLMhwuZ29vZ2xl",
+            "LnByb3RvYnVmLlN0cmluZ1ZhbHVlEjAKDGludm9pY2VfZGF0ZRgEIAEoCzIa",
+            "Lmdvb2dsZS5wcm90b2J1Zi5UaW1lc3RhbXASPAoWYWR2YW5jZV9zaGlwX25v",
+            "dGljZV9pZBgFIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZRJG",
+            "CgVsaW5lcxgGIAMoCzI3LmFwaS5zdXBwbGllcnNwb3J0YWwudjEuZHRvLlN1",
+            "cHBsaWVySW52b2ljZUxpbmVJbnB1dER0bxIOCgZzdWJtaXQYByABKAgSNwoR",
+            "emF0Y2FfeG1sX2NvbnRlbnQYCCABKAsyHC5nb29nbGUucHJvdG9idWYuU3Ry",
+            "aW5nVmFsdWUSOAoSemF0Y2FfeG1sX2ZpbGVfdXJsGAkgASgLMhwuZ29vZ2xl",
+            "LnByb3RvYnVmLlN0cmluZ1ZhbHVlEjgKEnphdGNhX3BkZl9maWxlX3VybBgK",
+            "IAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZRI8ChZleHBlY3Rl",
+            "ZF9zZWxsZXJfdmF0X25vGAsgASgLMhwuZ29vZ2xlLnByb3RvYnVmLlN0cmlu",
+            "Z1ZhbHVlEjsKFWV4cGVjdGVkX2J1eWVyX3ZhdF9ubxgMIAEoCzIcLmdvb2ds",
+            "ZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZRI5ChVleHBlY3RlZF9wYXltZW50X2Rh",
+            "dGUYDSABKAsyGi5nb29nbGUucHJvdG9idWYuVGltZXN0YW1wEisKBW5vdGVz",
+            "GA4gASgLMhwuZ29vZ2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlIpgCChtSZXZp",
+            "ZXdTdXBwbGllckludm9pY2VSZXFEdG8SCgoCaWQYASABKAkSSwoGYWN0aW9u",
+            "GAIgASgOMjsuYXBpLnN1cHBsaWVyc3BvcnRhbC52MS5kdG8uU3VwcGxpZXJJ",
+            "bnZvaWNlUmV2aWV3QWN0aW9uRW51bRIsCgZyZWFzb24YAyABKAsyHC5nb29n",
+            "bGUucHJvdG9idWYuU3RyaW5nVmFsdWUSNwoRcGF5bWVudF9yZWZlcmVuY2UY",
+            "BCABKAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUSOQoVZXhwZWN0",
+            "ZWRfcGF5bWVudF9kYXRlGAUgASgLMhouZ29vZ2xlLnByb3RvYnVmLlRpbWVz",
+            "dGFtcCLQAQocR2V0UGFnZVN1cHBsaWVySW52b2ljZVJlcUR0bxIUCgxzdXBw",
+            "bGllcl9pZHMYASADKAkSRQoGc3RhdHVzGAIgASgOMjUuYXBpLnN1cHBsaWVy",
+            "c3BvcnRhbC52MS5kdG8uU3VwcGxpZXJJbnZvaWNlU3RhdHVzRW51bRIsCgZz",
+            "ZWFyY2gYAyABKAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUSEgoK",
+            "cGFnZV9pbmRleBgEIAEoBRIRCglwYWdlX3NpemUYBSABKAUiNwofR2V0U3Vw",
+            "cGxpZXJJbnZvaWNlU3VtbWFyeVJlcUR0bxIUCgxzdXBwbGllcl9pZHMYASAD",
+            "KAkinQIKFlZhbGlkYXRlWmF0Y2FYbWxSZXFEdG8SEwoLc3VwcGxpZXJfaWQY",
+            "ASABKAkSOQoTc3VwcGxpZXJfaW52b2ljZV9ubxgCIAEoCzIcLmdvb2dsZS5w",
+            "cm90b2J1Zi5TdHJpbmdWYWx1ZRIZChF6YXRjYV94bWxfY29udGVudBgDIAEo",
+            "CRIdChVleHBlY3RlZF90b3RhbF9hbW91bnQYBCABKAESPAoWZXhwZWN0ZWRf",
+            "c2VsbGVyX3ZhdF9ubxgFIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdW",
+            "YWx1ZRI7ChVleHBlY3RlZF9idXllcl92YXRfbm8YBiABKAsyHC5nb29nbGUu",
+            "cHJvdG9idWYuU3RyaW5nVmFsdWUibgoRWmF0Y2FDaGVja0l0ZW1EdG8SDAoE",
+            "Y29kZRgBIAEoCRINCgVsYWJlbBgCIAEoCRIOCgZwYXNzZWQYAyABKAgSLAoG",
+            "ZGV0YWlsGAQgASgLMhwuZ29vZ2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlIrED",
+            "ChNWYWxpZGF0ZVphdGNhWG1sUmVzEhAKCGlzX3ZhbGlkGAEgASgIEkUKBnN0",
+            "YXR1cxgCIAEoDjI1LmFwaS5zdXBwbGllcnNwb3J0YWwudjEuZHRvLlphdGNh",
+            "VmFsaWRhdGlvblN0YXR1c0VudW0SKgoEdXVpZBgDIAEoCzIcLmdvb2dsZS5w",
+            "cm90b2J1Zi5TdHJpbmdWYWx1ZRIzCg1zZWxsZXJfdmF0X25vGAQgASgLMhwu",
+            "Z29vZ2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlEjIKDGJ1eWVyX3ZhdF9ubxgF",
+            "IAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZRI+Chh4bWxfdGF4",
+            "X2luY2x1c2l2ZV9hbW91bnQYBiABKAsyHC5nb29nbGUucHJvdG9idWYuRG91",
+            "YmxlVmFsdWUSPQoGY2hlY2tzGAcgAygLMi0uYXBpLnN1cHBsaWVyc3BvcnRh",
+            "bC52MS5kdG8uWmF0Y2FDaGVja0l0ZW1EdG8SLQoHc3VtbWFyeRgIIAEoCzIc",
+            "Lmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZSKbAgoaVmFsaWRhdGVaYXRj",
+            "YVhtbFJlc01lc3NhZ2USDgoGc3RhdHVzGAEgASgFEisKBXRpdGxlGAIgASgL",
+            "MhwuZ29vZ2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlElIKBmVycm9ycxgDIAMo",
+            "CzJCLmFwaS5zdXBwbGllcnNwb3J0YWwudjEuZHRvLlZhbGlkYXRlWmF0Y2FY",
+            "bWxSZXNNZXNzYWdlLkVycm9yc0VudHJ5Ej0KBGRhdGEYBCABKAsyLy5hcGku",
+            "c3VwcGxpZXJzcG9ydGFsLnYxLmR0by5WYWxpZGF0ZVphdGNhWG1sUmVzGi0K",
+            "C0Vycm9yc0VudHJ5EgsKA2tleRgBIAEoCRINCgV2YWx1ZRgCIAEoCToCOAEi",
+            "pAUKFlN1cHBsaWVySW52b2ljZUxpbmVSZXMSCgoCaWQYASABKAkSEQoJcGFy",
+            "ZW50X2lkGAIgASgJEg8KB2xpbmVfbm8YAyABKAUSGwoTZGlzY3JldGVfcG9f",
+            "bGluZV9pZBgEIAEoCRJBChthZHZhbmNlX3NoaXBfbm90aWNlX2xpbmVfaWQY",
+            "BSABKAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUSDwoHaXRlbV9p",
+            "ZBgGIAEoCRIvCglpdGVtX2NvZGUYByABKAsyHC5nb29nbGUucHJvdG9idWYu",
+            "U3RyaW5nVmFsdWUSLwoJaXRlbV9kZXNjGAggASgLMhwuZ29vZ2xlLnByb3Rv",
+            "YnVmLlN0cmluZ1ZhbHVlEi0KB3VuaXRfaWQYCSABKAsyHC5nb29nbGUucHJv",
+            "dG9idWYuU3RyaW5nVmFsdWUSLwoJdW5pdF9jb2RlGAogASgLMhwuZ29vZ2xl",
+            "LnByb3RvYnVmLlN0cmluZ1ZhbHVlEg4KBnBvX3F0eRgLIAEoARIUCgxyZWNl",
+            "aXZlZF9xdHkYDCABKAESFAoMaW52b2ljZWRfcXR5GA0gASgBEhUKDXBvX3Vu",
+            "aXRfcHJpY2UYDiABKAESEgoKdW5pdF9wcmljZRgPIAEoARITCgt2YXRfcGVy",
+            "Y2VudBgQIAEoARISCgp2YXRfYW1vdW50GBEgASgBEhIKCmxpbmVfdG90YWwY",
+            "EiABKAESTgoRbGluZV9tYXRjaF9zdGF0dXMYEyABKA4yMy5hcGkuc3VwcGxp",
+            "ZXJzcG9ydGFsLnYxLmR0by5UaHJlZVdheU1hdGNoU3RhdHVzRW51bRIzCg1t",
+            "aXNtYXRjaF9ub3RlGBQgASgLMhwuZ29vZ2xlLnByb3RvYnVmLlN0cmluZ1Zh",
+            "bHVlIrUOChJTdXBwbGllckludm9pY2VSZXMSCgoCaWQYASABKAkSMAoKaW52",
+            "b2ljZV9ubxgCIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZRIb",
+            "ChNzdXBwbGllcl9pbnZvaWNlX25vGAMgASgJEhMKC3N1cHBsaWVyX2lkGAQg",
+            "ASgJEhYKDmRpc2NyZXRlX3BvX2lkGAUgASgJEjUKD3JlZmVyZW5jZV9wb19u",
+            "bxgGIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZRI8ChZhZHZh",
+            "bmNlX3NoaXBfbm90aWNlX2lkGAcgASgLMhwuZ29vZ2xlLnByb3RvYnVmLlN0",
+            "cmluZ1ZhbHVlEjEKC3NoaXBtZW50X25vGAggASgLMhwuZ29vZ2xlLnByb3Rv",
+            "YnVmLlN0cmluZ1ZhbHVlEjoKFHJlZmVyZW5jZV9yZWNlaXB0X2lkGAkgASgL",
+            "MhwuZ29vZ2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlEjAKDGludm9pY2VfZGF0",
+            "ZRgKIAEoCzIaLmdvb2dsZS5wcm90b2J1Zi5UaW1lc3RhbXASOQoVZXhwZWN0",
+            "ZWRfcGF5bWVudF9kYXRlGAsgASgLMhouZ29vZ2xlLnByb3RvYnVmLlRpbWVz",
+            "dGFtcBIxCgtjdXJyZW5jeV9pZBgMIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5T",
+            "dHJpbmdWYWx1ZRIzCg1jdXJyZW5jeV9jb2RlGA0gASgLMhwuZ29vZ2xlLnBy",
+            "b3RvYnVmLlN0cmluZ1ZhbHVlEhUKDWV4Y2hhbmdlX3JhdGUYDiABKAESMwoN",
+            "cGF5bWVudF90ZXJtcxgPIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdW",
+            "YWx1ZRIRCglzdWJfdG90YWwYECABKAESEQoJdGF4X3RvdGFsGBEgASgBEhQK",
+            "DHRvdGFsX2Ftb3VudBgSIAEoARIWCg5pc19jcmVkaXRfbm90ZRgTIAEoCBI5",
+            "ChNvcmlnaW5hbF9pbnZvaWNlX2lkGBQgASgLMhwuZ29vZ2xlLnByb3RvYnVm",
+            "LlN0cmluZ1ZhbHVlEkUKBnN0YXR1cxgVIAEoDjI1LmFwaS5zdXBwbGllcnNw",
+            "b3J0YWwudjEuZHRvLlN1cHBsaWVySW52b2ljZVN0YXR1c0VudW0SSQoMbWF0",
+            "Y2hfc3RhdHVzGBYgASgOMjMuYXBpLnN1cHBsaWVyc3BvcnRhbC52MS5kdG8u",
+            "VGhyZWVXYXlNYXRjaFN0YXR1c0VudW0SMwoNbWF0Y2hfc3VtbWFyeRgXIAEo",
+            "CzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZRJLCgx6YXRjYV9zdGF0",
+            "dXMYGCABKA4yNS5hcGkuc3VwcGxpZXJzcG9ydGFsLnYxLmR0by5aYXRjYVZh",
+            "bGlkYXRpb25TdGF0dXNFbnVtEjAKCnphdGNhX3V1aWQYGSABKAsyHC5nb29n",
+            "bGUucHJvdG9idWYuU3RyaW5nVmFsdWUSOAoSemF0Y2FfeG1sX2ZpbGVfdXJs",
+            "GBogASgLMhwuZ29vZ2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlEjgKEnphdGNh",
+            "X3BkZl9maWxlX3VybBgbIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdW",
+            "YWx1ZRIzCg1zZWxsZXJfdmF0X25vGBwgASgLMhwuZ29vZ2xlLnByb3RvYnVm",
+            "LlN0cmluZ1ZhbHVlEjIKDGJ1eWVyX3ZhdF9ubxgdIAEoCzIcLmdvb2dsZS5w",
+            "cm90b2J1Zi5TdHJpbmdWYWx1ZRI+Chh6YXRjYV92YWxpZGF0aW9uX3N1bW1h",
+            "cnkYHiABKAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUSNgoQcmVq",
+            "ZWN0aW9uX3JlYXNvbhgfIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdW",
+            "YWx1ZRIxCgtyZXZpZXdlZF9ieRggIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5T",
+            "dHJpbmdWYWx1ZRIvCgtyZXZpZXdlZF9hdBghIAEoCzIaLmdvb2dsZS5wcm90",
+            "b2J1Zi5UaW1lc3RhbXASKwoHcGFpZF9hdBgiIAEoCzIaLmdvb2dsZS5wcm90",
+            "b2J1Zi5UaW1lc3RhbXASNwoRcGF5bWVudF9yZWZlcmVuY2UYIyABKAsyHC5n",
+            "b29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUSKwoFbm90ZXMYJCABKAsyHC5n",
+            "b29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUSLgoKY3JlYXRlZF9hdBglIAEo",
+            "CzIaLmdvb2dsZS5wcm90b2J1Zi5UaW1lc3RhbXASQQoFbGluZXMYJiADKAsy",
+            "Mi5hcGkuc3VwcGxpZXJzcG9ydGFsLnYxLmR0by5TdXBwbGllckludm9pY2VM",
+            "aW5lUmVzIpgCChlTdXBwbGllckludm9pY2VSZXNNZXNzYWdlEg4KBnN0YXR1",
+            "cxgBIAEoBRIrCgV0aXRsZRgCIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJp",
+            "bmdWYWx1ZRJRCgZlcnJvcnMYAyADKAsyQS5hcGkuc3VwcGxpZXJzcG9ydGFs",
+            "LnYxLmR0by5TdXBwbGllckludm9pY2VSZXNNZXNzYWdlLkVycm9yc0VudHJ5",
+            "EjwKBGRhdGEYBCABKAsyLi5hcGkuc3VwcGxpZXJzcG9ydGFsLnYxLmR0by5T",
+            "dXBwbGllckludm9pY2VSZXMaLQoLRXJyb3JzRW50cnkSCwoDa2V5GAEgASgJ",
+            "Eg0KBXZhbHVlGAIgASgJOgI4ASKTAQoWU3VwcGxpZXJJbnZvaWNlUGFnZVJl",
+            "cxI9CgVpdGVtcxgBIAMoCzIuLmFwaS5zdXBwbGllcnNwb3J0YWwudjEuZHRv",
+            "LlN1cHBsaWVySW52b2ljZVJlcxI6CglwYWdlX2luZm8YAiABKAsyJy5hcGku",
+            "Y29tbW9uLnYxLmR0by5Db21tb25QYWdlSW5mb1Jlc0R0byKkAgodU3VwcGxp",
+            "ZXJJbnZvaWNlUGFnZVJlc01lc3NhZ2USDgoGc3RhdHVzGAEgASgFEisKBXRp",
+            "dGxlGAIgASgLMhwuZ29vZ2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlElUKBmVy",
+            "cm9ycxgDIAMoCzJFLmFwaS5zdXBwbGllcnNwb3J0YWwudjEuZHRvLlN1cHBs",
+            "aWVySW52b2ljZVBhZ2VSZXNNZXNzYWdlLkVycm9yc0VudHJ5EkAKBGRhdGEY",
+            "BCABKAsyMi5hcGkuc3VwcGxpZXJzcG9ydGFsLnYxLmR0by5TdXBwbGllcklu",
+            "dm9pY2VQYWdlUmVzGi0KC0Vycm9yc0VudHJ5EgsKA2tleRgBIAEoCRINCgV2",
+            "YWx1ZRgCIAEoCToCOAEinAIKGVN1cHBsaWVySW52b2ljZVN1bW1hcnlSZXMS",
+            "Iwobb3V0c3RhbmRpbmdfYXBwcm92ZWRfYW1vdW50GAEgASgBEhgKEGluX3Jl",
+            "dmlld19hbW91bnQYAiABKAESFwoPcmVqZWN0ZWRfYW1vdW50GAMgASgBEiAK",
+            "GHBhaWRfbGFzdF85MF9kYXlzX2Ftb3VudBgEIAEoARITCgt0b3RhbF9jb3Vu",
+            "dBgFIAEoBRITCgtkcmFmdF9jb3VudBgGIAEoBRIXCg9pbl9yZXZpZXdfY291",
+            "bnQYByABKAUSFgoOYXBwcm92ZWRfY291bnQYCCABKAUSFgoOcmVqZWN0ZWRf",
+            "Y291bnQYCSABKAUSEgoKcGFpZF9jb3VudBgKIAEoBSKtAgogU3VwcGxpZXJJ",
+            "bnZvaWNlU3VtbWFyeVJlc01lc3NhZ2USDgoGc3RhdHVzGAEgASgFEisKBXRp",
+            "dGxlGAIgASgLMhwuZ29vZ2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlElgKBmVy",
+            "cm9ycxgDIAMoCzJILmFwaS5zdXBwbGllcnNwb3J0YWwudjEuZHRvLlN1cHBs",
+            "aWVySW52b2ljZVN1bW1hcnlSZXNNZXNzYWdlLkVycm9yc0VudHJ5EkMKBGRh",
+            "dGEYBCABKAsyNS5hcGkuc3VwcGxpZXJzcG9ydGFsLnYxLmR0by5TdXBwbGll",
+            "ckludm9pY2VTdW1tYXJ5UmVzGi0KC0Vycm9yc0VudHJ5EgsKA2tleRgBIAEo",
+            "CRINCgV2YWx1ZRgCIAEoCToCOAEqkAIKGVN1cHBsaWVySW52b2ljZVN0YXR1",
+            "c0VudW0SIQodU3VwcGxpZXJJbnZvaWNlU3RhdHVzX1Vua25vd24QABIfChtT",
+            "dXBwbGllckludm9pY2VTdGF0dXNfRHJhZnQQARIiCh5TdXBwbGllckludm9p",
+            "Y2VTdGF0dXNfSW5SZXZpZXcQAhIiCh5TdXBwbGllckludm9pY2VTdGF0dXNf",
+            "QXBwcm92ZWQQAxIiCh5TdXBwbGllckludm9pY2VTdGF0dXNfUmVqZWN0ZWQQ",
+            "BBIeChpTdXBwbGllckludm9pY2VTdGF0dXNfUGFpZBAFEiMKH1N1cHBsaWVy",
+            "SW52b2ljZVN0YXR1c19DYW5jZWxsZWQQBiqeAgoXVGhyZWVXYXlNYXRjaFN0",
+            "YXR1c0VudW0SHwobVGhyZWVXYXlNYXRjaFN0YXR1c19QZW5kaW5nEAASHwob",
+            "VGhyZWVXYXlNYXRjaFN0YXR1c19NYXRjaGVkEAESIwofVGhyZWVXYXlNYXRj",
+            "aFN0YXR1c19RdHlNaXNtYXRjaBACEiUKIVRocmVlV2F5TWF0Y2hTdGF0dXNf",
+            "UHJpY2VNaXNtYXRjaBADEiMKH1RocmVlV2F5TWF0Y2hTdGF0dXNfVGF4TWlz",
+            "bWF0Y2gQBBImCiJUaHJlZVdheU1hdGNoU3RhdHVzX05vdFJlY2VpdmVkWWV0",
+            "EAUSKAokVGhyZWVXYXlNYXRjaFN0YXR1c19NdWx0aXBsZU1pc21hdGNoEAYq",
+            "iAEKGVphdGNhVmFsaWRhdGlvblN0YXR1c0VudW0SJQohWmF0Y2FWYWxpZGF0",
+            "aW9uU3RhdHVzX05vdFByb3ZpZGVkEAASIQodWmF0Y2FWYWxpZGF0aW9uU3Rh",
+            "dHVzX0NsZWFyZWQQARIhCh1aYXRjYVZhbGlkYXRpb25TdGF0dXNfSW52YWxp",
+            "ZBACKsUBCh9TdXBwbGllckludm9pY2VSZXZpZXdBY3Rpb25FbnVtEicKI1N1",
+            "cHBsaWVySW52b2ljZVJldmlld0FjdGlvbl9Vbmtub3duEAASJwojU3VwcGxp",
+            "ZXJJbnZvaWNlUmV2aWV3QWN0aW9uX0FwcHJvdmUQARImCiJTdXBwbGllcklu",
+            "dm9pY2VSZXZpZXdBY3Rpb25fUmVqZWN0EAISKAokU3VwcGxpZXJJbnZvaWNl",
+            "UmV2aWV3QWN0aW9uX01hcmtQYWlkEANCiQGqAihBcHAuR3JwYy5Qcm90b2J1",
+            "Zi5TdXBwbGllcnNQb3J0YWwudjEuRFRPygIoQXBwXEdycGNcUHJvdG9idWZc",
+            "U3VwcGxpZXJzUG9ydGFsXHYxXERUT+ICMEFwcFxHcnBjXFByb3RvYnVmXFN1",
+            "cHBsaWVyc1BvcnRhbFx2MVxHUEJNZXRhZGF0YWIGcHJvdG8z"));
+      // FromGeneratedCode parses the bytes and links them to the three dependency descriptors
+      // passed here. That list must name the same imports, in the same order, as the serialized
+      // data declares. If one is missing or out of place, type lookups such as the Timestamp and
+      // StringValue fields or the common page-info type fail when this constructor runs.
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { global::Google.Protobuf.WellKnownTypes.TimestampReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.WrappersReflection.Descriptor, global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, },
+          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.SupplierInvoiceStatusEnum), typeof(global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.ThreeWayMatchStatusEnum), typeof(global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.ZatcaValidationStatusEnum), typeof(global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.SupplierInvoiceReviewActionEnum), }, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.SupplierInvoiceLineInputDto), global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.SupplierInvoiceLineInputDto.Parser, new[]{ "DiscretePoLineId", "AdvanceShipNoticeLineId", "InvoicedQty", "UnitPrice", "VatPercent" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.AddSupplierInvoiceReqDto), global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.AddSupplierInvoiceReqDto.Parser, new[]{ "SupplierId", "DiscretePoId", "AdvanceShipNoticeId", "SupplierInvoiceNo", "InvoiceDate", "Lines", "Submit", "IsCreditNote", "OriginalInvoiceId", "ZatcaXmlContent", "ZatcaXmlFileUrl", "ZatcaPdfFileUrl", "ExpectedSellerVatNo", "ExpectedBuyerVatNo", "ExpectedPaymentDate", "Notes" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.UpdateSupplierInvoiceReqDto), global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.UpdateSupplierInvoiceReqDto.Parser, new[]{ "Id", "SupplierId", "SupplierInvoiceNo", "InvoiceDate", "AdvanceShipNoticeId", "Lines", "Submit", "ZatcaXmlContent", "ZatcaXmlFileUrl", "ZatcaPdfFileUrl", "ExpectedSellerVatNo", "ExpectedBuyerVatNo", "ExpectedPaymentDate", "Notes" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.ReviewSupplierInvoiceReqDto), global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.ReviewSupplierInvoiceReqDto.Parser, new[]{ "Id", "Action", "Reason", "PaymentReference", "ExpectedPaymentDate" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.GetPageSupplierInvoiceReqDto), global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.GetPageSupplierInvoiceReqDto.Parser, new[]{ "SupplierIds", "Status", "Search", "PageIndex", "PageSize" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.GetSupplierInvoiceSummaryReqDto), global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.GetSupplierInvoiceSummaryReqDto.Parser, new[]{ "SupplierIds" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.ValidateZatcaXmlReqDto), global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.ValidateZatcaXmlReqDto.Parser, new[]{ "SupplierId", "SupplierInvoiceNo", "ZatcaXmlContent", "ExpectedTotalAmount", "ExpectedSellerVatNo", "ExpectedBuyerVatNo" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.ZatcaCheckItemDto), global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.ZatcaCheckItemDto.Parser, new[]{ "Code", "Label", "Passed", "Detail" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.ValidateZatcaXmlRes), global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.ValidateZatcaXmlRes.Parser, new[]{ "IsValid", "Status", "Uuid", "SellerVatNo", "BuyerVatNo", "XmlTaxInclusiveAmount", "Checks", "Summary" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.ValidateZatcaXmlResMessage), global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.ValidateZatcaXmlResMessage.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.SupplierInvoiceLineRes), global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.SupplierInvoiceLineRes.Parser, new[]{ "Id", "ParentId", "LineNo", "DiscretePoLineId", "AdvanceShipNoticeLineId", "ItemId", "ItemCode", "ItemDesc", "UnitId", "UnitCode", "PoQty", "ReceivedQty", "InvoicedQty", "PoUnitPrice", "UnitPrice", "VatPercent", "VatAmount", "LineTotal", "LineMatchStatus", "MismatchNote" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.SupplierInvoiceRes), global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.SupplierInvoiceRes.Parser, new[]{ "Id", "InvoiceNo", "SupplierInvoiceNo", "SupplierId", "DiscretePoId", "ReferencePoNo", "AdvanceShipNoticeId", "ShipmentNo", "ReferenceReceiptId", "InvoiceDate", "ExpectedPaymentDate", "CurrencyId", "CurrencyCode", "ExchangeRate", "PaymentTerms", "SubTotal", "TaxTotal", "TotalAmount", "IsCreditNote", "OriginalInvoiceId", "Status", "MatchStatus", "MatchSummary", "ZatcaStatus", "ZatcaUuid", "ZatcaXmlFileUrl", "ZatcaPdfFileUrl", "SellerVatNo", "BuyerVatNo", "ZatcaValidationSummary", "RejectionReason", "ReviewedBy", "ReviewedAt", "PaidAt", "PaymentReference", "Notes", "CreatedAt", "Lines" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.SupplierInvoiceResMessage), global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.SupplierInvoiceResMessage.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.SupplierInvoicePageRes), global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.SupplierInvoicePageRes.Parser, new[]{ "Items", "PageInfo" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.SupplierInvoicePageResMessage), global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.SupplierInvoicePageResMessage.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.SupplierInvoiceSummaryRes), global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.SupplierInvoiceSummaryRes.Parser, new[]{ "OutstandingApprovedAmount", "InReviewAmount", "RejectedAmount", "PaidLast90DaysAmount", "TotalCount", "DraftCount", "InReviewCount", "ApprovedCount", "RejectedCount", "PaidCount" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.SupplierInvoiceSummaryResMessage), global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.SupplierInvoiceSummaryResMessage.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, })
+          }));
+    }
+    #endregion
+
+  }
+}
+
+#endregion Designer generated code
