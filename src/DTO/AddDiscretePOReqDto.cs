@@ -229,9 +229,9 @@ public sealed partial class AddDiscretePOReqDto : pb::IMessage<AddDiscretePOReqD
     /// <summary>Field number for the "Status" field.</summary>
     public const int StatusFieldNumber = 12;
     /// <summary>
-    /// Draft is the default, and a message left at Draft sends no Status field at all.
+    /// DiscretePostatusUnknown is the default, and a message left at it sends no Status field at all.
     /// </summary>
-    private global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.DiscretePOStatusEnum status_ = global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.DiscretePOStatusEnum.Draft;
+    private global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.DiscretePOStatusEnum status_ = global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.DiscretePOStatusEnum.DiscretePostatusUnknown;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.DiscretePOStatusEnum Status {
@@ -482,8 +482,8 @@ public sealed partial class AddDiscretePOReqDto : pb::IMessage<AddDiscretePOReqD
       if (shipTo_ != null) hash ^= ShipTo.GetHashCode();
       if (deliveryTerms_ != null) hash ^= DeliveryTerms.GetHashCode();
       if (paymentTerms_ != null) hash ^= PaymentTerms.GetHashCode();
-      // Draft adds nothing to the hash, just as it is left off the wire.
-      if (Status != global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.DiscretePOStatusEnum.Draft) hash ^= Status.GetHashCode();
+      // DiscretePostatusUnknown adds nothing to the hash, just as it is left off the wire.
+      if (Status != global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.DiscretePOStatusEnum.DiscretePostatusUnknown) hash ^= Status.GetHashCode();
       if (notes_ != null) hash ^= Notes.GetHashCode();
       if (currencyCode_ != null) hash ^= CurrencyCode.GetHashCode();
       if (represintativeId_ != null) hash ^= RepresintativeId.GetHashCode();
@@ -563,8 +563,8 @@ public sealed partial class AddDiscretePOReqDto : pb::IMessage<AddDiscretePOReqD
       if (paymentTerms_ != null) {
         _single_paymentTerms_codec.WriteTagAndValue(ref output, PaymentTerms);
       }
-      // Draft is omitted because a reader gets Draft back as the default anyway.
-      if (Status != global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.DiscretePOStatusEnum.Draft) {
+      // DiscretePostatusUnknown is omitted because a reader gets it back as the default anyway.
+      if (Status != global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.DiscretePOStatusEnum.DiscretePostatusUnknown) {
         // 96 is (12 << 3) | 0: field 12 as a varint.
         output.WriteRawTag(96);
         output.WriteEnum((int) Status);
@@ -656,7 +656,7 @@ public sealed partial class AddDiscretePOReqDto : pb::IMessage<AddDiscretePOReqD
       if (paymentTerms_ != null) {
         size += _single_paymentTerms_codec.CalculateSizeWithTag(PaymentTerms);
       }
-      if (Status != global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.DiscretePOStatusEnum.Draft) {
+      if (Status != global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.DiscretePOStatusEnum.DiscretePostatusUnknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
       }
       if (notes_ != null) {
@@ -777,9 +777,9 @@ public sealed partial class AddDiscretePOReqDto : pb::IMessage<AddDiscretePOReqD
           PaymentTerms = other.PaymentTerms;
         }
       }
-      // Draft is the default and cannot be told apart from unset, so merging never resets Status
-      // back to Draft.
-      if (other.Status != global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.DiscretePOStatusEnum.Draft) {
+      // DiscretePostatusUnknown is the default and cannot be told apart from unset, so merging never
+      // resets Status back to it.
+      if (other.Status != global::App.Grpc.Protobuf.SuppliersPortal.v1.DTO.DiscretePOStatusEnum.DiscretePostatusUnknown) {
         Status = other.Status;
       }
       if (other.notes_ != null) {
