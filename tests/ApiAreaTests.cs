@@ -15,11 +15,19 @@ namespace App.Grpc.Protobuf.SuppliersPortal.Tests {
     static readonly Dictionary<string, Func<FileDescriptor>> ServiceHolders = new() {
       ["DiscretePOV1"] = () => DiscretepoV1Reflection.Descriptor,
       ["DiscretePOLineV1"] = () => DiscretepolineV1Reflection.Descriptor,
+      ["RequestForQuotationV1"] = () => RequestforquotationV1Reflection.Descriptor,
+      ["RequestForQuotationLineV1"] = () => RequestforquotationlineV1Reflection.Descriptor,
+      ["ProposedPOV1"] = () => ProposedpoV1Reflection.Descriptor,
+      ["ProposedPOLineV1"] = () => ProposedpolineV1Reflection.Descriptor,
     };
 
     public static TheoryData<string, int, string[]> Services => new() {
       { "DiscretePOV1", 12, new[] { "Acknowledge" } },
       { "DiscretePOLineV1", 11, new string[0] },
+      { "RequestForQuotationV1", 13, new[] { "Publish", "Decline" } },
+      { "RequestForQuotationLineV1", 11, new string[0] },
+      { "ProposedPOV1", 13, new[] { "Publish", "ChangeStateLine" } },
+      { "ProposedPOLineV1", 11, new string[0] },
     };
 
     /// <summary>

@@ -71,7 +71,7 @@ namespace App.Grpc.Protobuf.SuppliersPortal.v1.DTO {
             "HC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWUi7gQKH1VwZGF0ZVJlcXVl",
             "c3RGb3JRdW90YXRpb25SZXFEdG8SCgoCaWQYASABKAkSOQoGc3RhdHVzGAwg",
             "ASgOMikuYXBpLnN1cHBsaWVyc3BvcnRhbC52MS5kdG8uUkZRU3RhdHVzRW51",
-            "bRIsCglwdWJsaXNoZWQYEiABKAsyGi5nb29nbGUucHJvdG9idWYuQm9vbFZh",
+            "bRItCglwdWJsaXNoZWQYEiABKAsyGi5nb29nbGUucHJvdG9idWYuQm9vbFZh",
             "bHVlEk4KBUxpbmVzGBggAygLMj8uYXBpLnN1cHBsaWVyc3BvcnRhbC52MS5k",
             "dG8uVXBkYXRlUmVxdWVzdEZvclF1b3RhdGlvbkxpbmVSZXFEdG8SNgoQcmVw",
             "cmVzaW50YXRpdmVJZBgZIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdW",
