@@ -19,6 +19,11 @@ namespace App.Grpc.Protobuf.SuppliersPortal.Tests {
       ["RequestForQuotationLineV1"] = () => RequestforquotationlineV1Reflection.Descriptor,
       ["ProposedPOV1"] = () => ProposedpoV1Reflection.Descriptor,
       ["ProposedPOLineV1"] = () => ProposedpolineV1Reflection.Descriptor,
+      ["AdvanceShipNoticeV1"] = () => AdvanceshipnoticeV1Reflection.Descriptor,
+      ["AdvanceShipNoticeLineV1"] = () => AdvanceshipnoticelineV1Reflection.Descriptor,
+      ["SuppliersPortalAdvancedShippingNotice"] = () => AdvancedShippingNoticeV1Reflection.Descriptor,
+      ["SuppliersPortalAdvancedShippingNoticeV2"] = () => AdvancedShippingNoticeV1Reflection.Descriptor,
+      ["ShippingTrackV1"] = () => ShippingtrackV1Reflection.Descriptor,
     };
 
     public static TheoryData<string, int, string[]> Services => new() {
@@ -28,6 +33,11 @@ namespace App.Grpc.Protobuf.SuppliersPortal.Tests {
       { "RequestForQuotationLineV1", 11, new string[0] },
       { "ProposedPOV1", 13, new[] { "Publish", "ChangeStateLine" } },
       { "ProposedPOLineV1", 11, new string[0] },
+      { "AdvanceShipNoticeV1", 13, new[] { "ChangeState", "GetSupplierClaimsByAsnId" } },
+      { "AdvanceShipNoticeLineV1", 11, new string[0] },
+      { "SuppliersPortalAdvancedShippingNotice", 12, new string[0] },
+      { "SuppliersPortalAdvancedShippingNoticeV2", 1, new string[0] },
+      { "ShippingTrackV1", 11, new string[0] },
     };
 
     /// <summary>
