@@ -24,6 +24,10 @@ namespace App.Grpc.Protobuf.SuppliersPortal.Tests {
       ["SuppliersPortalAdvancedShippingNotice"] = () => AdvancedShippingNoticeV1Reflection.Descriptor,
       ["SuppliersPortalAdvancedShippingNoticeV2"] = () => AdvancedShippingNoticeV1Reflection.Descriptor,
       ["ShippingTrackV1"] = () => ShippingtrackV1Reflection.Descriptor,
+      ["SupplierComplianceDocumentV1"] = () => SuppliercompliancedocumentV1Reflection.Descriptor,
+      ["SupplierComplianceReminderV1"] = () => SuppliercompliancereminderV1Reflection.Descriptor,
+      ["SupplierInvoiceV1"] = () => SupplierinvoiceV1Reflection.Descriptor,
+      ["SupplierItemDictionaryV1"] = () => SupplieritemdictionaryV1Reflection.Descriptor,
     };
 
     public static TheoryData<string, int, string[]> Services => new() {
@@ -38,6 +42,10 @@ namespace App.Grpc.Protobuf.SuppliersPortal.Tests {
       { "SuppliersPortalAdvancedShippingNotice", 12, new string[0] },
       { "SuppliersPortalAdvancedShippingNoticeV2", 1, new string[0] },
       { "ShippingTrackV1", 11, new string[0] },
+      { "SupplierComplianceDocumentV1", 13, new[] { "GetExpiring", "Verify" } },
+      { "SupplierComplianceReminderV1", 11, new string[0] },
+      { "SupplierInvoiceV1", 7, new[] { "Add", "Update", "Review", "GetById", "GetPage", "GetSummary", "ValidateZatcaXml" } },
+      { "SupplierItemDictionaryV1", 11, new string[0] },
     };
 
     /// <summary>
