@@ -12,41 +12,26 @@ namespace App.Grpc.Protobuf.SuppliersPortal.Tests {
 
   public class ApiAreaTests {
 
-    static readonly Dictionary<string, Func<FileDescriptor>> ServiceHolders = new() {
-      ["DiscretePOV1"] = () => DiscretepoV1Reflection.Descriptor,
-      ["DiscretePOLineV1"] = () => DiscretepolineV1Reflection.Descriptor,
-      ["RequestForQuotationV1"] = () => RequestforquotationV1Reflection.Descriptor,
-      ["RequestForQuotationLineV1"] = () => RequestforquotationlineV1Reflection.Descriptor,
-      ["ProposedPOV1"] = () => ProposedpoV1Reflection.Descriptor,
-      ["ProposedPOLineV1"] = () => ProposedpolineV1Reflection.Descriptor,
-      ["AdvanceShipNoticeV1"] = () => AdvanceshipnoticeV1Reflection.Descriptor,
-      ["AdvanceShipNoticeLineV1"] = () => AdvanceshipnoticelineV1Reflection.Descriptor,
-      ["SuppliersPortalAdvancedShippingNotice"] = () => AdvancedShippingNoticeV1Reflection.Descriptor,
-      ["SuppliersPortalAdvancedShippingNoticeV2"] = () => AdvancedShippingNoticeV1Reflection.Descriptor,
-      ["ShippingTrackV1"] = () => ShippingtrackV1Reflection.Descriptor,
-      ["SupplierComplianceDocumentV1"] = () => SuppliercompliancedocumentV1Reflection.Descriptor,
-      ["SupplierComplianceReminderV1"] = () => SuppliercompliancereminderV1Reflection.Descriptor,
-      ["SupplierInvoiceV1"] = () => SupplierinvoiceV1Reflection.Descriptor,
-      ["SupplierItemDictionaryV1"] = () => SupplieritemdictionaryV1Reflection.Descriptor,
+    /// <summary>Each area's service: its holder, its method count and the methods the area is known by.</summary>
+    static readonly Dictionary<string, (Func<FileDescriptor> Holder, int MethodCount, string[] NamedMethods)> Areas = new() {
+      ["DiscretePOV1"] = (() => DiscretepoV1Reflection.Descriptor, 12, new[] { "Acknowledge" }),
+      ["DiscretePOLineV1"] = (() => DiscretepolineV1Reflection.Descriptor, 11, new string[0]),
+      ["RequestForQuotationV1"] = (() => RequestforquotationV1Reflection.Descriptor, 13, new[] { "Publish", "Decline" }),
+      ["RequestForQuotationLineV1"] = (() => RequestforquotationlineV1Reflection.Descriptor, 11, new string[0]),
+      ["ProposedPOV1"] = (() => ProposedpoV1Reflection.Descriptor, 13, new[] { "Publish", "ChangeStateLine" }),
+      ["ProposedPOLineV1"] = (() => ProposedpolineV1Reflection.Descriptor, 11, new string[0]),
+      ["AdvanceShipNoticeV1"] = (() => AdvanceshipnoticeV1Reflection.Descriptor, 13, new[] { "ChangeState", "GetSupplierClaimsByAsnId" }),
+      ["AdvanceShipNoticeLineV1"] = (() => AdvanceshipnoticelineV1Reflection.Descriptor, 11, new string[0]),
+      ["SuppliersPortalAdvancedShippingNotice"] = (() => AdvancedShippingNoticeV1Reflection.Descriptor, 12, new string[0]),
+      ["SuppliersPortalAdvancedShippingNoticeV2"] = (() => AdvancedShippingNoticeV1Reflection.Descriptor, 1, new string[0]),
+      ["ShippingTrackV1"] = (() => ShippingtrackV1Reflection.Descriptor, 11, new string[0]),
+      ["SupplierComplianceDocumentV1"] = (() => SuppliercompliancedocumentV1Reflection.Descriptor, 13, new[] { "GetExpiring", "Verify" }),
+      ["SupplierComplianceReminderV1"] = (() => SuppliercompliancereminderV1Reflection.Descriptor, 11, new string[0]),
+      ["SupplierInvoiceV1"] = (() => SupplierinvoiceV1Reflection.Descriptor, 7, new[] { "Add", "Update", "Review", "GetById", "GetPage", "GetSummary", "ValidateZatcaXml" }),
+      ["SupplierItemDictionaryV1"] = (() => SupplieritemdictionaryV1Reflection.Descriptor, 11, new string[0]),
     };
 
-    public static TheoryData<string, int, string[]> Services => new() {
-      { "DiscretePOV1", 12, new[] { "Acknowledge" } },
-      { "DiscretePOLineV1", 11, new string[0] },
-      { "RequestForQuotationV1", 13, new[] { "Publish", "Decline" } },
-      { "RequestForQuotationLineV1", 11, new string[0] },
-      { "ProposedPOV1", 13, new[] { "Publish", "ChangeStateLine" } },
-      { "ProposedPOLineV1", 11, new string[0] },
-      { "AdvanceShipNoticeV1", 13, new[] { "ChangeState", "GetSupplierClaimsByAsnId" } },
-      { "AdvanceShipNoticeLineV1", 11, new string[0] },
-      { "SuppliersPortalAdvancedShippingNotice", 12, new string[0] },
-      { "SuppliersPortalAdvancedShippingNoticeV2", 1, new string[0] },
-      { "ShippingTrackV1", 11, new string[0] },
-      { "SupplierComplianceDocumentV1", 13, new[] { "GetExpiring", "Verify" } },
-      { "SupplierComplianceReminderV1", 11, new string[0] },
-      { "SupplierInvoiceV1", 7, new[] { "Add", "Update", "Review", "GetById", "GetPage", "GetSummary", "ValidateZatcaXml" } },
-      { "SupplierItemDictionaryV1", 11, new string[0] },
-    };
+    public static TheoryData<string> Services => new(Areas.Keys);
 
     /// <summary>
     /// A caller of an area: its service loads from the holder, and each method's request and
@@ -54,10 +39,11 @@ namespace App.Grpc.Protobuf.SuppliersPortal.Tests {
     /// </summary>
     [Theory]
     [MemberData(nameof(Services))]
-    public void ServiceLoadsAndItsMessagesRoundTrip(string serviceName, int methodCount, string[] namedMethods) {
-      var service = ServiceHolders[serviceName]().Services.Single(s => s.Name == serviceName);
-      Assert.Equal(methodCount, service.Methods.Count);
-      Assert.All(namedMethods, name => Assert.NotNull(service.FindMethodByName(name)));
+    public void ServiceLoadsAndItsMessagesRoundTrip(string serviceName) {
+      var area = Areas[serviceName];
+      var service = area.Holder().Services.Single(s => s.Name == serviceName);
+      Assert.Equal(area.MethodCount, service.Methods.Count);
+      Assert.All(area.NamedMethods, name => Assert.NotNull(service.FindMethodByName(name)));
       foreach (var type in service.Methods.SelectMany(m => new[] { m.InputType, m.OutputType })) {
         Assert.NotNull(type.ClrType);
         var message = Filled(type);
@@ -87,7 +73,7 @@ namespace App.Grpc.Protobuf.SuppliersPortal.Tests {
     }
 
     /// <summary>A message of the given type with every field set to a value that is not its default.</summary>
-    internal static IMessage Filled(MessageDescriptor type) {
+    static IMessage Filled(MessageDescriptor type) {
       var message = type.Parser.ParseFrom(ByteString.Empty);
       foreach (var field in type.Fields.InDeclarationOrder()) {
         if (field.IsMap) {
