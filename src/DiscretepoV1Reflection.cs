@@ -7,7 +7,7 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.SuppliersPortal.v1 {
 
-  /// <summary>Holder for reflection information generated from protos/suppliersportal/v1/discretepo-v1.proto</summary>
+  /// <summary>Holder for reflection information generated from api/suppliersportal/v1/discretepo-v1.proto</summary>
   public static partial class DiscretepoV1Reflection {
 
     #region Descriptor

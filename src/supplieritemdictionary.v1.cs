@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.SuppliersPortal.v1 {
 
-  /// <summary>Holder for reflection information generated from api/suppliersportal/v1/supplieritemdictionary.v1.proto</summary>
+  /// <summary>Holder for reflection information generated from api/suppliersportal/v1/supplieritemdictionary-v1.proto</summary>
   public static class SupplieritemdictionaryV1Reflection {
 
     #region Descriptor
-    /// <summary>File descriptor for api/suppliersportal/v1/supplieritemdictionary.v1.proto</summary>
+    /// <summary>File descriptor for api/suppliersportal/v1/supplieritemdictionary-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }

@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.SuppliersPortal.v1.DTO {
 
-  /// <summary>Holder for reflection information generated from api/supplierportal/v1/advanced-shipping-notice-v1-dto.proto</summary>
+  /// <summary>Holder for reflection information generated from api/suppliersportal/v1/advanced-shipping-notice-v1-dto.proto</summary>
   public static partial class AdvancedShippingNoticeV1DtoReflection {
 
     #region Descriptor
-    /// <summary>File descriptor for api/supplierportal/v1/advanced-shipping-notice-v1-dto.proto</summary>
+    /// <summary>File descriptor for api/suppliersportal/v1/advanced-shipping-notice-v1-dto.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // The getter hands back the one shared descriptor instance. Code that relies on reflection,
       // such as JSON formatting or type registries, can compare message descriptors by reference

@@ -8,10 +8,10 @@ using scg = global::System.Collections.Generic;
 using apac = global::App.Grpc.Protobuf.Common.v1.DTO;
 namespace App.Grpc.Protobuf.SuppliersPortal.v1.DTO {
 
-  /// <summary>Holder for reflection information generated from api/supplierportal/v1/requestforquotation-v1-dtos.proto</summary>
+  /// <summary>Holder for reflection information generated from api/suppliersportal/v1/requestforquotation-v1-dtos.proto</summary>
   public static partial class RequestforquotationV1DtosReflection {
     #region Descriptor
-    /// <summary>File descriptor for api/supplierportal/v1/requestforquotation-v1-dtos.proto</summary>
+    /// <summary>File descriptor for api/suppliersportal/v1/requestforquotation-v1-dtos.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // The value is always set by the static constructor before this getter can return, so
       // callers never see null here. The same instance is returned on every call.

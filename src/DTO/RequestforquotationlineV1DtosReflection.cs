@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.SuppliersPortal.v1.DTO {
 
-  /// <summary>Holder for reflection information generated from RequestForQuotationLine/RequestForQuotationLine_v1_dtos.proto</summary>
+  /// <summary>Holder for reflection information generated from api/suppliersportal/v1/requestforquotationline-v1-dtos.proto</summary>
   public static partial class RequestforquotationlineV1DtosReflection {
 
     #region Descriptor
-    /// <summary>File descriptor for RequestForQuotationLine/RequestForQuotationLine_v1_dtos.proto</summary>
+    /// <summary>File descriptor for api/suppliersportal/v1/requestforquotationline-v1-dtos.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // Never null once the static constructor has finished. Callers get the same instance on
       // every access, so reflection-based code may cache it.
