@@ -13,7 +13,7 @@ namespace App.Grpc.Protobuf.SuppliersPortal.Tests {
       var service = RequestforquotationV1Reflection.Descriptor.FindTypeByName<Google.Protobuf.Reflection.ServiceDescriptor>("RequestForQuotationV1");
       Assert.Equal(typeof(DeclineRequestForQuotationReqDto), service.FindMethodByName("Decline").InputType.ClrType);
       var published = UpdateRequestForQuotationReqDto.Descriptor.FindFieldByName("published");
-      Assert.Equal(18, published.FieldNumber);
+      Assert.Equal(UpdateRequestForQuotationReqDto.PublishedFieldNumber, published.FieldNumber);
       var update = new UpdateRequestForQuotationReqDto { Id = "rfq-1", Published = false };
       Assert.False(UpdateRequestForQuotationReqDto.Parser.ParseFrom(update.ToByteArray()).Published);
     }
